@@ -14,11 +14,9 @@ namespace SilverlightApplication1
         {
             InitializeComponent();
 
-            // The query is deferred, so each enumeration builds a fresh set of 1000 objects with
-            // IDs 0 to 999, and flags set during one pass are not seen by the next.
             DataContext =
                 Enumerable.Range(0, 1000)                           
-                          .Select(i => new MyObject { ID = i});
+                          .Select(i => new MyObject { ID = i}).ToList();
         }
     }
 
@@ -31,9 +29,11 @@ namespace SilverlightApplication1
             get { return _MyProperty; }
             set
             {
-                _MyProperty = value;
-                // This is raised on every set, even when the value is unchanged.
-                OnPropertyChanged("MyProperty");
+                if (_MyProperty != value)
+                {
+                    _MyProperty = value;
+                    OnPropertyChanged("MyProperty");
+                }
             }
         }
 
